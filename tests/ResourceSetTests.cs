@@ -32,5 +32,25 @@ namespace Tests {
         public void DataBbGameImagesReadsEveryModel() {
             AssertEveryPropertyReturnsValue(typeof(data_bb.GameImages), typeof(byte[]));
         }
+
+        [Test]
+        public void DataVbImagesReadsEveryBitmap() {
+            AssertEveryPropertyReturnsValue(typeof(data_vb.Images), typeof(Bitmap));
+        }
+
+        [Test]
+        public void DataVbImagesFallsBackToNeutralSetForCultureWithoutResources() {
+            data_vb.Images.Culture = new CultureInfo("pl-PL");
+            try {
+                Assert.That(data_vb.Images.VolleyClouds, Is.Not.Null);
+            } finally {
+                data_vb.Images.Culture = null;
+            }
+        }
+
+        [Test]
+        public void DataVbMonitorArtResourcesReadsEveryModel() {
+            AssertEveryPropertyReturnsValue(typeof(data_vb.MonitorArtResources), typeof(byte[]));
+        }
     }
 }
