@@ -52,5 +52,10 @@ namespace Tests {
         public void DataVbMonitorArtResourcesReadsEveryModel() {
             AssertEveryPropertyReturnsValue(typeof(data_vb.MonitorArtResources), typeof(byte[]));
         }
+
+        [Test]
+        public void DataSImagesReadsEveryBitmap() {
+            AssertEveryPropertyReturnsValue(typeof(data_s.Images), typeof(Bitmap));
+        }
     }
 }
