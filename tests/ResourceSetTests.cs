@@ -57,5 +57,15 @@ namespace Tests {
         public void DataSImagesReadsEveryBitmap() {
             AssertEveryPropertyReturnsValue(typeof(data_s.Images), typeof(Bitmap));
         }
+
+        [Test]
+        public void DataMImagesReadsEveryBitmap() {
+            AssertEveryPropertyReturnsValue(typeof(data_m.Images), typeof(Bitmap));
+        }
+
+        [Test]
+        public void DataMByteResourcesReadsEveryModel() {
+            AssertEveryPropertyReturnsValue(typeof(data_m.ByteResources), typeof(byte[]));
+        }
     }
 }
