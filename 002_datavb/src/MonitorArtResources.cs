@@ -26,8 +26,8 @@ namespace data_vb
             {
                 if (ReferenceEquals(resourceMan, null))
                 {
-                    var tempriableName_Res = new ResourceManager("data_vb.X", typeof(MonitorArtResources).Assembly);
-                    resourceMan = tempriableName_Res;
+                    var temp = new ResourceManager("data_vb.X", typeof(MonitorArtResources).Assembly);
+                    resourceMan = temp;
                 }
                 return resourceMan;
             }
@@ -50,8 +50,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("BackTab", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("BackTab", resourceCulture);
+                return (byte[])obj;
             }
         }
 
@@ -59,8 +59,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("blockpoint", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("blockpoint", resourceCulture);
+                return (byte[])obj;
             }
         }
 
@@ -68,8 +68,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("ekranCentered", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("ekranCentered", resourceCulture);
+                return (byte[])obj;
             }
         }
 
@@ -77,8 +77,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("ekranPolowka", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("ekranPolowka", resourceCulture);
+                return (byte[])obj;
             }
         }
 
@@ -86,8 +86,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("monitor_ekranMalyC", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("monitor_ekranMalyC", resourceCulture);
+                return (byte[])obj;
             }
         }
 
@@ -95,8 +95,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("monitor_obudowaMalyC", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("monitor_obudowaMalyC", resourceCulture);
+                return (byte[])obj;
             }
         }
 
@@ -104,8 +104,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("VBmonitor", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("VBmonitor", resourceCulture);
+                return (byte[])obj;
             }
         }
 
@@ -113,8 +113,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("VBMonitor_ekran", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("VBMonitor_ekran", resourceCulture);
+                return (byte[])obj;
             }
         }
 
@@ -122,8 +122,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("VBMonitor_ramka", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("VBMonitor_ramka", resourceCulture);
+                return (byte[])obj;
             }
         }
 
@@ -131,8 +131,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("VolleyBeachBall", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("VolleyBeachBall", resourceCulture);
+                return (byte[])obj;
             }
         }
 
@@ -140,8 +140,8 @@ namespace data_vb
         {
             get
             {
-                object tempriableName_Obj = ResourceManager.GetObject("VolleySwiat3D", resourceCulture);
-                return (byte[])tempriableName_Obj;
+                object obj = ResourceManager.GetObject("VolleySwiat3D", resourceCulture);
+                return (byte[])obj;
             }
         }
     }
